@@ -7,6 +7,40 @@ namespace DT_Keeper_10 {
     
     public partial class Form1 : System.Windows.Forms.Form {
         
+        private int i;
+        
+        private int ja;
+        
+        private int ji;
+        
+        private int baitai_aa;
+        
+        private int baitai_ab;
+        
+        private int genre_aa;
+        
+        private int genre_ab;
+        
+        private int kensaku_b;
+        
+        private int kensaku_max;
+        
+        private int sort_aa;
+        
+        private string saa;
+        
+        private string[] dfile_a = new string[3001];
+        
+        private string[] dfile_c = new string[3001];
+        
+        private string[] dfile_e = new string[3001];
+        
+        private string[] dfile_n = new string[3001];
+        
+        private string[] dfile_x = new string[3001];
+        
+        private string[] sb = new string[3001];
+        
         [StructLayout(LayoutKind.Sequential)]
         public struct Person {
             
@@ -642,6 +676,33 @@ namespace DT_Keeper_10 {
                 this.ListBox1.BackColor = System.Drawing.Color.FromArgb(0, 0, 0);
                 this.ListBox1.ForeColor = System.Drawing.Color.FromArgb(0, 255, 0);
             }
+        }
+        
+        private void Button13_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void Button14_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void MenuItem12_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void MenuItem15_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void MenuItem16_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void MenuItem17_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void MenuItem18_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void MenuItem20_Click(object sender, System.EventArgs e) {
+        }
+        
+        private void ComboBox2_SelectedIndexChanged(object sender, System.EventArgs e) {
         }
         
         private void MenuItem14_Click(object sender, System.EventArgs e) {

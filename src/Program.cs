@@ -1,0 +1,12 @@
+namespace DT_Keeper_10 {
+    using System;
+    using System.Windows.Forms;
+    
+    internal static class Program {
+        
+        [STAThread]
+        private static void Main() {
+            Application.Run(new Form1());
+        }
+    }
+}
