@@ -247,6 +247,37 @@ namespace DT_Keeper_10 {
             this.kensaku_max = this.kensaku_b;
         }
         
+        private void ClearFile() {
+            for (this.i = 1
+            ; (this.i 
+                        <= 3000); 
+            this.i = (this.i + 1)) {
+                this.dfile_n[this.i] = "-1";
+                this.dfile_x[this.i] = "-1";
+            }
+        }
+        
+        internal void ReadFile(string fileName) {
+            System.ValueType rec = new Person();
+            int fn = FileSystem.FreeFile();
+            FileSystem.FileOpen(fn, fileName, OpenMode.Random, OpenAccess.Read, OpenShare.Shared, Strings.Len(rec));
+            long count = System.Math.Min(3000, (FileSystem.LOF(fn) / Strings.Len(rec)));
+            this.ClearFile();
+            for (this.i = 1
+            ; (this.i 
+                        <= count); 
+            this.i = (this.i + 1)) {
+                FileSystem.FileGet(fn, ref rec, this.i);
+                Person p = ((Person)(rec));
+                this.dfile_a[this.i] = p.Namea;
+                this.dfile_c[this.i] = p.Namec;
+                this.dfile_e[this.i] = p.Namee;
+                this.dfile_n[this.i] = p.Namen;
+                this.dfile_x[this.i] = p.Namex;
+            }
+            FileSystem.FileClose(fn);
+        }
+        
         private void TextBox2_KeyDown(object sender, KeyEventArgs e) {
             if ((e.KeyCode 
                         == Keys.Up)) {
@@ -679,30 +710,44 @@ namespace DT_Keeper_10 {
         }
         
         private void Button13_Click(object sender, System.EventArgs e) {
+            this.baitai_ab = ((this.baitai_aa == 0) ? 0 : 1);
+            this.genre_ab = ((this.genre_aa == 0) ? 0 : 1);
+            this.AllList_2();
         }
         
         private void Button14_Click(object sender, System.EventArgs e) {
+            this.sort_aa = (1 - this.sort_aa);
+            this.SortButton();
         }
         
         private void MenuItem12_Click(object sender, System.EventArgs e) {
+            if ((this.OpenFileDialog1.ShowDialog() == DialogResult.OK)) {
+                this.ReadFile(this.OpenFileDialog1.FileName);
+            }
         }
         
         private void MenuItem15_Click(object sender, System.EventArgs e) {
+            this.RadioButton12.Checked = true;
         }
         
         private void MenuItem16_Click(object sender, System.EventArgs e) {
+            this.RadioButton13.Checked = true;
         }
         
         private void MenuItem17_Click(object sender, System.EventArgs e) {
+            this.RadioButton14.Checked = true;
         }
         
         private void MenuItem18_Click(object sender, System.EventArgs e) {
+            this.RadioButton15.Checked = true;
         }
         
         private void MenuItem20_Click(object sender, System.EventArgs e) {
+            this.RadioButton17.Checked = true;
         }
         
         private void ComboBox2_SelectedIndexChanged(object sender, System.EventArgs e) {
+            this.genre_aa = this.ComboBox2.SelectedIndex;
         }
         
         private void MenuItem14_Click(object sender, System.EventArgs e) {

@@ -110,6 +110,7 @@ namespace DT_Keeper_10
         public Form1()
         {
             this.InitializeComponent();
+            this.ClearFile();
         }
 
         private void InitializeComponent()
