@@ -27,8 +27,6 @@ namespace DT_Keeper_10 {
         
         private int sort_aa;
         
-        private string saa;
-        
         private string[] dfile_a = new string[3001];
         
         private string[] dfile_c = new string[3001];
@@ -240,9 +238,7 @@ namespace DT_Keeper_10 {
             ; (this.i 
                         <= this.kensaku_b); 
             this.i = (this.i + 1)) {
-                this.saa = "";
-                this.saa = this.sb[this.i];
-                this.ListBox1.Items.Add(this.saa);
+                this.ListBox1.Items.Add(this.sb[this.i]);
             }
             this.kensaku_max = this.kensaku_b;
         }
@@ -427,33 +423,9 @@ namespace DT_Keeper_10 {
                         && (e.Modifiers == Keys.Control))) {
                 TextBox23.Focus();
             }
-            int condition;
-            if ((e.KeyCode == Keys.Return)) {
-                if ((e.Modifiers != Keys.Control)) {
-                    condition = 0;
-                }
-                else {
-                    condition = 1;
-                }
-            }
-            else {
-                condition = 0;
-            }
-            int condition0;
-            if ((e.KeyCode == Keys.Down)) {
-                if ((e.Modifiers != Keys.Control)) {
-                    condition0 = 0;
-                }
-                else {
-                    condition0 = 1;
-                }
-            }
-            else {
-                condition0 = 0;
-            }
-            if (((condition 
-                        != 0) 
-                        || (condition0 != 0))) {
+            if ((((e.KeyCode == Keys.Return) 
+                        || (e.KeyCode == Keys.Down)) 
+                        && (e.Modifiers == Keys.Control))) {
                 TextBox15.Focus();
             }
         }
@@ -557,8 +529,7 @@ namespace DT_Keeper_10 {
         }
         
         private void MenuItem10_Click(object sender, System.EventArgs e) {
-            Interaction.MsgBox("DT_Keeper xp for Windows version1.4.1  Copyright 2004.01-2004.09  Callatec JA" +
-                    "PAN", MsgBoxStyle.OkOnly, "バージョン情報");
+            Interaction.MsgBox("DT_Keeper xp for Windows version1.4.1  Copyright 2004.01-2004.09  Callatec JAPAN", MsgBoxStyle.OkOnly, "バージョン情報");
         }
         
         private void PictureBox2_Click(object sender, System.EventArgs e) {

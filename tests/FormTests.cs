@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -33,7 +32,7 @@ public class FormTests
         for (int i = 0; i < rows.Length; i++)
         {
             string[] f = rows[i].Split('|');
-            FileSystem.FilePut(fn, (ValueType)new Form1.Person { Namea = f[0], Namec = f[1], Namee = f[2], Namen = f[3], Namex = f[4] }, i + 1);
+            FileSystem.FilePut(fn, new Form1.Person { Namea = f[0], Namec = f[1], Namee = f[2], Namen = f[3], Namex = f[4] }, i + 1);
         }
         FileSystem.FileClose(fn);
         return path;
